@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class BindDontDestroyOnLoad : MonoBehaviour
+{
+	void Awake()
+	{
+		DontDestroyOnLoad(this);
+	}
+}

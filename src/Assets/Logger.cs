@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Logger
+{
+	public static void info(string message)
+	{
+		Debug.Log(message);
+	}
+}
